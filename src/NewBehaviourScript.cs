@@ -1,6 +1,7 @@
 [System.Serializable]
 public partial class NewBehaviourScript : UnityEngine.MonoBehaviour
 {
+    public UnityEngine.GUIStyle shotCounterStyle;
     public NewBehaviourScript()
     {
     }

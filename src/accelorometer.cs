@@ -1,6 +1,7 @@
 [System.Serializable]
 public partial class accelorometer : UnityEngine.MonoBehaviour
 {
+    public float speed;
     public accelorometer()
     {
         // Default of 10 world units per second along the remapped tilt axis, since Update scales
