@@ -2,9 +2,6 @@
 public partial class NewBehaviourScript : UnityEngine.MonoBehaviour
 {
     public UnityEngine.GUIStyle shotCounterStyle;
-    public NewBehaviourScript()
-    {
-    }
     public virtual void  OnGUI ()
     {
         // OnGUI runs every frame and redraws this fixed text inside a 500 by 500 box.
